@@ -11,8 +11,6 @@ namespace Retail_Bangunan {
         ///</summary>
         public partial class CustomerRow : global::System.Data.DataRow {
             
-            private CustomerDataTable tableCustomer;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Alamat {
                 get {

@@ -718,7 +718,6 @@ namespace Retail_Bangunan {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TBResiRow : global::System.Data.DataRow {
             private TBResiDataTable tableTBResi;
             

@@ -9,7 +9,6 @@ namespace Retail_Bangunan {
 		/// <summary>
 		///Represents strongly named DataRow class.
 		///</summary>
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class TReturBeliRow : global::System.Data.DataRow {
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

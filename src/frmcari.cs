@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Klik.Windows.Forms.v1.EntryLib;
 using DevComponents.DotNetBar.Controls;
-using DBRetailBangunan.Entities;
 namespace Retail_Bangunan
 {
     public partial class frmcari : Form
@@ -324,7 +323,7 @@ namespace Retail_Bangunan
                 }
                 else if (sSelect == "Supplier Pembelian")
                 {
-                    sSQL = "select * from TbSupplier  where nama like '%" + sCari + "%'";
+                    sSQL = "select * from TbSupplier  where NAMASUPPLIER like '%" + sCari + "%'";
                     ds = Class.ClsSetting.setReport(dt, sSQL);
                     dataGridViewX1.DataSource = ds.Tables[0];
                    
@@ -348,7 +347,7 @@ namespace Retail_Bangunan
                 }
                 else if (sSelect == "Supplier Retur Pembelian")
                 {
-                    sSQL = "select * from TbSupplier  where nama like '%" + sCari + "%'";
+                    sSQL = "select * from TbSupplier  where NAMASUPPLIER like '%" + sCari + "%'";
                     ds = Class.ClsSetting.setReport(dt, sSQL);
                     dataGridViewX1.DataSource = ds.Tables[0];
                     
@@ -441,7 +440,7 @@ namespace Retail_Bangunan
                 }
                 else if (sSelect == "Supplier PO")
                 {
-                    sSQL = "select * from TbSupplier  where nama like '%" + sCari + "%'";
+                    sSQL = "select * from TbSupplier  where NAMASUPPLIER like '%" + sCari + "%'";
                     ds = Class.ClsSetting.setReport(dt, sSQL);
                     dataGridViewX1.DataSource = ds.Tables[0];
                    

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using DBRetailBangunan.Entities;
 using Retail_Bangunan.Class;
 using Retail_Bangunan.Report;
 

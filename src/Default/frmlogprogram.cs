@@ -1,9 +1,7 @@
 namespace Retail_Bangunan.Default
 {
     using DevComponents.DotNetBar;
-    using Ionic.Zip;
     using Klik.Windows.Forms.v1.EntryLib;
-    using Microsoft.SqlServer.Management.Common;
     using Microsoft.SqlServer.Management.Smo;
     using Retail_Bangunan.Class;
     using Retail_Bangunan.Properties;

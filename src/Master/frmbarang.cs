@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DBRetailBangunan.Entities;
 using DBRetailBangunan.Data;
 
 namespace Retail_Bangunan.Master

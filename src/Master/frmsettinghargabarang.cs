@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace Retail_Bangunan.Master
+{
+    public class frmsettinghargabarang : Form
+    {
+        public static frmsettinghargabarang frmsettinghargabar;
+        public void LoadData() { }
+    }
+}

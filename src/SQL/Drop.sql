@@ -1,0 +1,35 @@
+GO
+DROP TABLE IF EXISTS tbpenjualandetil
+GO
+DROP TABLE IF EXISTS tbpenjualan
+GO
+DROP TABLE IF EXISTS tbpenjualandetilcabang
+GO
+DROP TABLE IF EXISTS tbpenjualancabang
+GO
+DROP TABLE IF EXISTS tbpembeliandetil
+GO
+DROP TABLE IF EXISTS tbpembelian
+GO
+DROP TABLE IF EXISTS TBReturPenjualanDetilCabang
+GO
+DROP TABLE IF EXISTS TBReturPenjualanCabang
+GO
+DROP TABLE IF EXISTS tbtransaksilain
+GO
+DROP TABLE IF EXISTS tbharga
+GO
+DROP TABLE IF EXISTS tbstok
+GO
+DROP TABLE IF EXISTS tbstokcabang
+GO
+DROP TABLE IF EXISTS tbbarang
+GO
+DROP TABLE IF EXISTS TBCustomer
+GO
+DROP TABLE IF EXISTS TBSupplier
+GO
+DROP TABLE IF EXISTS TBCabang
+GO
+DROP TABLE IF EXISTS ProfilPerusahaan
+GO

@@ -1,0 +1,3 @@
+GO
+DROP PROCEDURE IF EXISTS TbBarang_Delete
+GO

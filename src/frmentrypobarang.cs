@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace Retail_Bangunan
+{
+    public class frmentrypobarang : Form
+    {
+        public static frmentrypobarang frmentrypobar;
+        public void LoadDataObat() { }
+        public void LoaddataSupplier() { }
+    }
+}
