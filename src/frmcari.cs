@@ -96,6 +96,14 @@ namespace Retail_Bangunan
             {
                 setTitle("Barang");
             }
+            else if (sSelect == "Barang Retur Penjualan")
+            {
+                setTitle("Barang");
+            }
+            else if (sSelect == "Customer Retur Penjualan")
+            {
+                setTitle("Pelanggan");
+            }
             Loaddata();
            
         }
