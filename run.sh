@@ -33,7 +33,7 @@ database() {
         mariadb-install-db --datadir="$DATA" --lower-case-table-names=1 --auth-root-authentication-method=normal "${as_root[@]}" >/dev/null
     fi
     if ! $SQL -e "select 1" >/dev/null 2>&1; then
-        mariadbd --datadir="$DATA" --lower-case-table-names=1 --sql-mode=MSSQL --bind-address=127.0.0.1 \
+        mariadbd --datadir="$DATA" --lower-case-table-names=1 --sql-mode=MSSQL,NO_BACKSLASH_ESCAPES --bind-address=127.0.0.1 \
             --port="$PORT" --socket="$DATA/sock" --pid-file="$DATA/pid" "${as_root[@]}" >"$DATA/log" 2>&1 &
         for i in $(seq 60); do $SQL -e "select 1" >/dev/null 2>&1 && break; sleep 1; done
     fi

@@ -139,19 +139,17 @@ namespace Retail_Bangunan.Master
                 string sql;
                 if (bTambah)
                 {
-                    // On any error the handler rolls the batch back and raises the error again.
-                    sql = "begin not atomic declare exit handler for sqlexception begin rollback; resignal; end; start transaction;"
-                        + " insert into tbbarang (Kodebarang, KodeBarcode, Nama, Satuan, Kategori, StokMinimal) values (@p0, @p1, @p2, @p3, @p4, @p5);"
+                    sql = "insert into tbbarang (Kodebarang, KodeBarcode, Nama, Satuan, Kategori, StokMinimal) values (@p0, @p1, @p2, @p3, @p4, @p5);"
                         + " insert into tbharga (KodeBarang, HargaBeli, HargaJualUmum, HargaJualToko, HargaJualSales) values (@p0, 0, 0, 0, 0);";
                     if (ClsSetting.sMessageBox == "[ Retail System 6.0.1 - HR ]")
                     {
-                        sql = sql + " insert into tbstokcabang (KodeBarang, Cabang, Stok) values (@p0, @p6, 0);";
+                        // Delete leaves the branch stock rows, so an item added again starts them at zero.
+                        sql = sql + " insert into tbstokcabang (KodeBarang, Cabang, Stok) values (@p0, @p6, 0) on duplicate key update Stok = 0;";
                     }
                     else
                     {
                         sql = sql + " insert into tbstok (KodeBarang, Stok) values (@p0, 0);";
                     }
-                    sql = sql + " commit; end";
                 }
                 else
                 {

@@ -174,11 +174,8 @@ namespace Retail_Bangunan.Master
                     throw new Exception("Cabang Belum Dipilih");
                 }
                 decimal dJumlah = decimal.Parse(elJumlah.Text);
-                // On any error the handler rolls the batch back and raises the error again.
-                ClsSetting.setExecute("begin not atomic declare exit handler for sqlexception begin rollback; resignal; end; start transaction;"
-                    + " update tbstok set Stok = Stok - @p1 where KodeBarang = @p0;"
-                    + " insert into tbstokcabang (KodeBarang, Cabang, Stok) values (@p0, @p2, @p1) on duplicate key update Stok = Stok + @p1;"
-                    + " commit; end",
+                ClsSetting.setExecute("update tbstok set Stok = Stok - @p1 where KodeBarang = @p0;"
+                    + " insert into tbstokcabang (KodeBarang, Cabang, Stok) values (@p0, @p2, @p1) on duplicate key update Stok = Stok + @p1",
                     sKodeBarang, dJumlah, cbCabang.Text);
                 ClsSetting.setMessageBox("Data Telah Disimpan", 1);
                 Tampil(sKodeBarang);
