@@ -28,6 +28,14 @@ namespace Retail_Bangunan.Tests
             {
                 try
                 {
+                    // A fault raised while the loop paints (Mono's text box can fail to paint while
+                    // frmlogprogram's worker thread sets its text) is written out instead of
+                    // waiting in an error dialog; a job's own faults reach its test through Run.
+                    Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                    Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
+                    {
+                        Console.Error.WriteLine(e.Exception);
+                    };
                     created = new Form();
                     IntPtr handle = created.Handle;
                 }
@@ -159,13 +167,17 @@ namespace Retail_Bangunan.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>
+        /// The window of type T opened last, or null.
+        /// </summary>
         public static T OpenForm<T>() where T : Form
         {
+            T last = null;
             foreach (Form f in Application.OpenForms)
             {
-                if (f is T) return (T)f;
+                if (f is T) last = (T)f;
             }
-            return null;
+            return last;
         }
 
         /// <summary>
