@@ -59,14 +59,14 @@ namespace Retail_Bangunan
                 this.elKodeBarang, this.elNamaBarang, this.elSatuan, this.elHarga, this.btnCariBarang });
             this.elContainer1.Dock = DockStyle.Fill;
             this.elContainer1.Name = "elContainer1";
-            setEntryBox(this.elKodeSupplier, "elKodeSupplier", "Kode Supplier", 12);
-            setEntryBox(this.elNamaSupplier, "elNamaSupplier", "Nama Supplier", 42);
-            setEntryBox(this.elAlamatSupplier, "elAlamatSupplier", "Alamat", 72);
-            setEntryBox(this.elTelpSupplier, "elTelpSupplier", "Telp", 102);
-            setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 152);
-            setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 182);
-            setEntryBox(this.elSatuan, "elSatuan", "Satuan", 212);
-            setEntryBox(this.elHarga, "elHarga", "Harga Beli", 242);
+            ClsSetting.setEntryBox(this.elKodeSupplier, "elKodeSupplier", "Kode Supplier", 12);
+            ClsSetting.setEntryBox(this.elNamaSupplier, "elNamaSupplier", "Nama Supplier", 42);
+            ClsSetting.setEntryBox(this.elAlamatSupplier, "elAlamatSupplier", "Alamat", 72);
+            ClsSetting.setEntryBox(this.elTelpSupplier, "elTelpSupplier", "Telp", 102);
+            ClsSetting.setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 152);
+            ClsSetting.setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 182);
+            ClsSetting.setEntryBox(this.elSatuan, "elSatuan", "Satuan", 212);
+            ClsSetting.setEntryBox(this.elHarga, "elHarga", "Harga Beli", 242);
             this.btnCariSupplier.Location = new Point(380, 12);
             this.btnCariSupplier.Name = "btnCariSupplier";
             this.btnCariSupplier.Size = new Size(100, 25);
@@ -86,15 +86,6 @@ namespace Retail_Bangunan
             this.elContainer1.ResumeLayout(false);
             this.elRichPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private static void setEntryBox(ELEntryBox box, string name, string caption, int top)
-        {
-            box.CaptionStyle.CaptionSize = 110;
-            box.CaptionStyle.TextStyle.Text = caption;
-            box.Location = new Point(12, top);
-            box.Name = name;
-            box.Size = new Size(360, 25);
         }
 
         private void frmentrypembelianbarang_Load(object sender, EventArgs e)

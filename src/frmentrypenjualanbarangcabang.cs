@@ -57,13 +57,13 @@ namespace Retail_Bangunan
                 this.elKodeBarang, this.elNamaBarang, this.elSatuan, this.elHarga, this.btnCariBarang });
             this.elContainer1.Dock = DockStyle.Fill;
             this.elContainer1.Name = "elContainer1";
-            setEntryBox(this.elCabang, "elCabang", "Cabang", 12);
-            setEntryBox(this.elAlamatCabang, "elAlamatCabang", "Alamat", 42);
-            setEntryBox(this.elTelpCabang, "elTelpCabang", "Telp", 72);
-            setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 122);
-            setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 152);
-            setEntryBox(this.elSatuan, "elSatuan", "Satuan", 182);
-            setEntryBox(this.elHarga, "elHarga", "Harga Jual Toko", 212);
+            ClsSetting.setEntryBox(this.elCabang, "elCabang", "Cabang", 12);
+            ClsSetting.setEntryBox(this.elAlamatCabang, "elAlamatCabang", "Alamat", 42);
+            ClsSetting.setEntryBox(this.elTelpCabang, "elTelpCabang", "Telp", 72);
+            ClsSetting.setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 122);
+            ClsSetting.setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 152);
+            ClsSetting.setEntryBox(this.elSatuan, "elSatuan", "Satuan", 182);
+            ClsSetting.setEntryBox(this.elHarga, "elHarga", "Harga Jual Toko", 212);
             this.btnCariCabang.Location = new Point(380, 12);
             this.btnCariCabang.Name = "btnCariCabang";
             this.btnCariCabang.Size = new Size(100, 25);
@@ -83,15 +83,6 @@ namespace Retail_Bangunan
             this.elContainer1.ResumeLayout(false);
             this.elRichPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private static void setEntryBox(ELEntryBox box, string name, string caption, int top)
-        {
-            box.CaptionStyle.CaptionSize = 110;
-            box.CaptionStyle.TextStyle.Text = caption;
-            box.Location = new Point(12, top);
-            box.Name = name;
-            box.Size = new Size(360, 25);
         }
 
         private void frmentrypenjualanbarangcabang_Load(object sender, EventArgs e)

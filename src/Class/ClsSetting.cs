@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Klik.Windows.Forms.v1.EntryLib;
 using MySqlConnector;
 
 namespace Retail_Bangunan.Class
@@ -134,6 +135,18 @@ namespace Retail_Bangunan.Class
             {
                 cb.Items.Add(row[0].ToString());
             }
+        }
+
+        /// <summary>
+        /// Places a captioned entry box of the entry screens in their one column.
+        /// </summary>
+        public static void setEntryBox(ELEntryBox box, string name, string caption, int top)
+        {
+            box.CaptionStyle.CaptionSize = 110;
+            box.CaptionStyle.TextStyle.Text = caption;
+            box.Location = new System.Drawing.Point(12, top);
+            box.Name = name;
+            box.Size = new System.Drawing.Size(360, 25);
         }
 
         public class MemoryManagement

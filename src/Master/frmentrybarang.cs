@@ -63,12 +63,12 @@ namespace Retail_Bangunan.Master
                 this.elKodeBarang, this.elKodeBarcode, this.elNama, this.elSatuan, this.elKategori, this.elStokMinimal, this.btnSimpan });
             this.elContainer1.Dock = DockStyle.Fill;
             this.elContainer1.Name = "elContainer1";
-            setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
-            setEntryBox(this.elKodeBarcode, "elKodeBarcode", "Kode Barcode", 42);
-            setEntryBox(this.elNama, "elNama", "Nama Barang", 72);
-            setEntryBox(this.elSatuan, "elSatuan", "Satuan", 102);
-            setEntryBox(this.elKategori, "elKategori", "Kategori", 132);
-            setEntryBox(this.elStokMinimal, "elStokMinimal", "Stok Minimal", 162);
+            ClsSetting.setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
+            ClsSetting.setEntryBox(this.elKodeBarcode, "elKodeBarcode", "Kode Barcode", 42);
+            ClsSetting.setEntryBox(this.elNama, "elNama", "Nama Barang", 72);
+            ClsSetting.setEntryBox(this.elSatuan, "elSatuan", "Satuan", 102);
+            ClsSetting.setEntryBox(this.elKategori, "elKategori", "Kategori", 132);
+            ClsSetting.setEntryBox(this.elStokMinimal, "elStokMinimal", "Stok Minimal", 162);
             this.btnSimpan.Location = new Point(272, 200);
             this.btnSimpan.Name = "btnSimpan";
             this.btnSimpan.Size = new Size(100, 25);
@@ -83,15 +83,6 @@ namespace Retail_Bangunan.Master
             this.elContainer1.ResumeLayout(false);
             this.elRichPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private static void setEntryBox(ELEntryBox box, string name, string caption, int top)
-        {
-            box.CaptionStyle.CaptionSize = 110;
-            box.CaptionStyle.TextStyle.Text = caption;
-            box.Location = new Point(12, top);
-            box.Name = name;
-            box.Size = new Size(360, 25);
         }
 
         private void frmentrybarang_Load(object sender, EventArgs e)

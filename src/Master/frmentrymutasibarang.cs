@@ -60,11 +60,11 @@ namespace Retail_Bangunan.Master
                 this.btnCari, this.btnSimpan });
             this.elContainer1.Dock = DockStyle.Fill;
             this.elContainer1.Name = "elContainer1";
-            setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
-            setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
-            setEntryBox(this.elSatuan, "elSatuan", "Satuan", 72);
-            setEntryBox(this.elStok, "elStok", "Stok Pusat", 102);
-            setEntryBox(this.elJumlah, "elJumlah", "Jumlah", 162);
+            ClsSetting.setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
+            ClsSetting.setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
+            ClsSetting.setEntryBox(this.elSatuan, "elSatuan", "Satuan", 72);
+            ClsSetting.setEntryBox(this.elStok, "elStok", "Stok Pusat", 102);
+            ClsSetting.setEntryBox(this.elJumlah, "elJumlah", "Jumlah", 162);
             // The item comes only from frmcari; the branch and the quantity are chosen here.
             this.elKodeBarang.Enabled = false;
             this.elNamaBarang.Enabled = false;
@@ -99,15 +99,6 @@ namespace Retail_Bangunan.Master
             this.elContainer1.ResumeLayout(false);
             this.elRichPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private static void setEntryBox(ELEntryBox box, string name, string caption, int top)
-        {
-            box.CaptionStyle.CaptionSize = 110;
-            box.CaptionStyle.TextStyle.Text = caption;
-            box.Location = new Point(12, top);
-            box.Name = name;
-            box.Size = new Size(360, 25);
         }
 
         private void frmentrymutasibarang_Load(object sender, EventArgs e)

@@ -48,10 +48,10 @@ namespace Retail_Bangunan.Master
                 this.elKodeBarang, this.elNamaBarang, this.elSatuan, this.elHarga, this.btnCariBarang });
             this.elContainer1.Dock = DockStyle.Fill;
             this.elContainer1.Name = "elContainer1";
-            setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
-            setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
-            setEntryBox(this.elSatuan, "elSatuan", "Satuan", 72);
-            setEntryBox(this.elHarga, "elHarga", "Harga Jual", 102);
+            ClsSetting.setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
+            ClsSetting.setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
+            ClsSetting.setEntryBox(this.elSatuan, "elSatuan", "Satuan", 72);
+            ClsSetting.setEntryBox(this.elHarga, "elHarga", "Harga Jual", 102);
             this.btnCariBarang.Location = new Point(380, 12);
             this.btnCariBarang.Name = "btnCariBarang";
             this.btnCariBarang.Size = new Size(100, 25);
@@ -66,15 +66,6 @@ namespace Retail_Bangunan.Master
             this.elContainer1.ResumeLayout(false);
             this.elRichPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private static void setEntryBox(ELEntryBox box, string name, string caption, int top)
-        {
-            box.CaptionStyle.CaptionSize = 110;
-            box.CaptionStyle.TextStyle.Text = caption;
-            box.Location = new Point(12, top);
-            box.Name = name;
-            box.Size = new Size(360, 25);
         }
 
         private void frmpromo_Load(object sender, EventArgs e)

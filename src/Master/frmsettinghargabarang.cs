@@ -56,12 +56,12 @@ namespace Retail_Bangunan.Master
                 this.btnCari, this.btnSimpan });
             this.elContainer1.Dock = DockStyle.Fill;
             this.elContainer1.Name = "elContainer1";
-            setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
-            setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
-            setEntryBox(this.elHargaBeli, "elHargaBeli", "Harga Beli", 72);
-            setEntryBox(this.elHargaJualUmum, "elHargaJualUmum", "Harga Jual Umum", 102);
-            setEntryBox(this.elHargaJualToko, "elHargaJualToko", "Harga Jual Toko", 132);
-            setEntryBox(this.elHargaJualSales, "elHargaJualSales", "Harga Jual Sales", 162);
+            ClsSetting.setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
+            ClsSetting.setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
+            ClsSetting.setEntryBox(this.elHargaBeli, "elHargaBeli", "Harga Beli", 72);
+            ClsSetting.setEntryBox(this.elHargaJualUmum, "elHargaJualUmum", "Harga Jual Umum", 102);
+            ClsSetting.setEntryBox(this.elHargaJualToko, "elHargaJualToko", "Harga Jual Toko", 132);
+            ClsSetting.setEntryBox(this.elHargaJualSales, "elHargaJualSales", "Harga Jual Sales", 162);
             // The item comes only from frmcari, so its code and name are shown, not typed.
             this.elKodeBarang.Enabled = false;
             this.elNamaBarang.Enabled = false;
@@ -84,15 +84,6 @@ namespace Retail_Bangunan.Master
             this.elContainer1.ResumeLayout(false);
             this.elRichPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private static void setEntryBox(ELEntryBox box, string name, string caption, int top)
-        {
-            box.CaptionStyle.CaptionSize = 110;
-            box.CaptionStyle.TextStyle.Text = caption;
-            box.Location = new Point(12, top);
-            box.Name = name;
-            box.Size = new Size(360, 25);
         }
 
         private void frmsettinghargabarang_Load(object sender, EventArgs e)

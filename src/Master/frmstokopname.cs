@@ -54,11 +54,11 @@ namespace Retail_Bangunan.Master
                 this.elKodeBarang, this.elNamaBarang, this.elSatuan, this.elStok, this.elStokFisik, this.btnCari, this.btnSimpan });
             this.elContainer1.Dock = DockStyle.Fill;
             this.elContainer1.Name = "elContainer1";
-            setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
-            setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
-            setEntryBox(this.elSatuan, "elSatuan", "Satuan", 72);
-            setEntryBox(this.elStok, "elStok", "Stok Sekarang", 102);
-            setEntryBox(this.elStokFisik, "elStokFisik", "Stok Fisik", 132);
+            ClsSetting.setEntryBox(this.elKodeBarang, "elKodeBarang", "Kode Barang", 12);
+            ClsSetting.setEntryBox(this.elNamaBarang, "elNamaBarang", "Nama Barang", 42);
+            ClsSetting.setEntryBox(this.elSatuan, "elSatuan", "Satuan", 72);
+            ClsSetting.setEntryBox(this.elStok, "elStok", "Stok Sekarang", 102);
+            ClsSetting.setEntryBox(this.elStokFisik, "elStokFisik", "Stok Fisik", 132);
             // The item comes only from frmcari; only the counted quantity is typed.
             this.elKodeBarang.Enabled = false;
             this.elNamaBarang.Enabled = false;
@@ -83,15 +83,6 @@ namespace Retail_Bangunan.Master
             this.elContainer1.ResumeLayout(false);
             this.elRichPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private static void setEntryBox(ELEntryBox box, string name, string caption, int top)
-        {
-            box.CaptionStyle.CaptionSize = 110;
-            box.CaptionStyle.TextStyle.Text = caption;
-            box.Location = new Point(12, top);
-            box.Name = name;
-            box.Size = new Size(360, 25);
         }
 
         private static bool EdisiCabang()
