@@ -114,8 +114,7 @@ namespace Retail_Bangunan.Master
 
         /// <summary>
         /// Adds the item with its price row (all prices 0) and its stock row at 0 (tbstok, or
-        /// tbstokcabang of pCabang in the branch edition), or updates the edited item. A new item's
-        /// three inserts run as one transaction, so a failing statement leaves nothing written.
+        /// tbstokcabang of pCabang in the branch edition), or updates the edited item, in one batch.
         /// </summary>
         private void btnSimpan_Click(object sender, EventArgs e)
         {

@@ -150,7 +150,7 @@ namespace Retail_Bangunan.Master
 
         /// <summary>
         /// Takes the quantity off tbstok and adds it to the chosen branch's tbstokcabang row,
-        /// making that row if the branch has none, in one batch and one transaction.
+        /// making that row if the branch has none, in one batch.
         /// </summary>
         private void btnSimpan_Click(object sender, EventArgs e)
         {
