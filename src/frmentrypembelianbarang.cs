@@ -121,13 +121,7 @@ namespace Retail_Bangunan
         public void LoadDataObat()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaBeli from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeBarang.Value = row["Kodebarang"];
-                elNamaBarang.Value = row["Nama"];
-                elSatuan.Value = row["Satuan"];
-                elHarga.Value = row["HargaBeli"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elHarga);
         }
 
         /// <summary>
@@ -136,13 +130,7 @@ namespace Retail_Bangunan
         public void LoaddataSupplier()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select IDSUPPLIER, NAMASUPPLIER, ALAMAT, NOTLP from TBSupplier where IDSUPPLIER = @p0", ClsSetting.pKodeSupplier).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeSupplier.Value = row["IDSUPPLIER"];
-                elNamaSupplier.Value = row["NAMASUPPLIER"];
-                elAlamatSupplier.Value = row["ALAMAT"];
-                elTelpSupplier.Value = row["NOTLP"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeSupplier, elNamaSupplier, elAlamatSupplier, elTelpSupplier);
         }
     }
 }

@@ -121,13 +121,7 @@ namespace Retail_Bangunan
         public void LoaddataPasien()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select IDCustomer, Nama, Alamat, NoTelp from TBCustomer where IDCustomer = @p0", ClsSetting.pKodePelanggan).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodePelanggan.Value = row["IDCustomer"];
-                elNamaPelanggan.Value = row["Nama"];
-                elAlamatPelanggan.Value = row["Alamat"];
-                elTelpPelanggan.Value = row["NoTelp"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodePelanggan, elNamaPelanggan, elAlamatPelanggan, elTelpPelanggan);
         }
 
         /// <summary>
@@ -136,13 +130,7 @@ namespace Retail_Bangunan
         public void LoadDataObat()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaJualUmum from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeBarang.Value = row["Kodebarang"];
-                elNamaBarang.Value = row["Nama"];
-                elSatuan.Value = row["Satuan"];
-                elHarga.Value = row["HargaJualUmum"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elHarga);
         }
     }
 }

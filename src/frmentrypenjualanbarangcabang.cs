@@ -118,12 +118,7 @@ namespace Retail_Bangunan
         public void LoaddataPasien()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select Cabang, Alamat, NoTelp from TBCabang where Cabang = @p0", ClsSetting.pKodePelanggan).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elCabang.Value = row["Cabang"];
-                elAlamatCabang.Value = row["Alamat"];
-                elTelpCabang.Value = row["NoTelp"];
-            }
+            ClsSetting.setEntryBoxes(dt, elCabang, elAlamatCabang, elTelpCabang);
         }
 
         /// <summary>
@@ -132,13 +127,7 @@ namespace Retail_Bangunan
         public void LoadDataObat()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaJualToko from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeBarang.Value = row["Kodebarang"];
-                elNamaBarang.Value = row["Nama"];
-                elSatuan.Value = row["Satuan"];
-                elHarga.Value = row["HargaJualToko"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elHarga);
         }
     }
 }

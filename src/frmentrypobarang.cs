@@ -118,12 +118,7 @@ namespace Retail_Bangunan
         public void LoadDataObat()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select Kodebarang, Nama, Satuan from tbbarang where Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeBarang.Value = row["Kodebarang"];
-                elNamaBarang.Value = row["Nama"];
-                elSatuan.Value = row["Satuan"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan);
         }
 
         /// <summary>
@@ -132,13 +127,7 @@ namespace Retail_Bangunan
         public void LoaddataSupplier()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select IDSUPPLIER, NAMASUPPLIER, ALAMAT, NOTLP from TBSupplier where IDSUPPLIER = @p0", ClsSetting.pKodeSupplier).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeSupplier.Value = row["IDSUPPLIER"];
-                elNamaSupplier.Value = row["NAMASUPPLIER"];
-                elAlamatSupplier.Value = row["ALAMAT"];
-                elTelpSupplier.Value = row["NOTLP"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeSupplier, elNamaSupplier, elAlamatSupplier, elTelpSupplier);
         }
     }
 }

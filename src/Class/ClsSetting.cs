@@ -149,6 +149,20 @@ namespace Retail_Bangunan.Class
             box.Size = new System.Drawing.Size(360, 25);
         }
 
+        /// <summary>
+        /// Shows a row of the table in the entry boxes, its columns in the boxes' order.
+        /// </summary>
+        public static void setEntryBoxes(DataTable dt, params ELEntryBox[] boxes)
+        {
+            foreach (DataRow row in dt.Rows)
+            {
+                for (int i = 0; i < boxes.Length; i++)
+                {
+                    boxes[i].Value = row[i];
+                }
+            }
+        }
+
         public class MemoryManagement
         {
             /// <summary>

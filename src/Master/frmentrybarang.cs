@@ -101,15 +101,7 @@ namespace Retail_Bangunan.Master
         private void LoadData()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select Kodebarang, KodeBarcode, Nama, Satuan, Kategori, StokMinimal from tbbarang where Kodebarang = @p0", sKodeBarang).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeBarang.Value = row["Kodebarang"];
-                elKodeBarcode.Value = row["KodeBarcode"];
-                elNama.Value = row["Nama"];
-                elSatuan.Value = row["Satuan"];
-                elKategori.Value = row["Kategori"];
-                elStokMinimal.Value = row["StokMinimal"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elKodeBarcode, elNama, elSatuan, elKategori, elStokMinimal);
         }
 
         /// <summary>

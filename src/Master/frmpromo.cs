@@ -95,13 +95,7 @@ namespace Retail_Bangunan.Master
         public void LoadDataObat()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaJualUmum from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                elKodeBarang.Value = row["Kodebarang"];
-                elNamaBarang.Value = row["Nama"];
-                elSatuan.Value = row["Satuan"];
-                elHarga.Value = row["HargaJualUmum"];
-            }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elHarga);
         }
     }
 }

@@ -116,13 +116,8 @@ namespace Retail_Bangunan.Master
             foreach (DataRow row in dt.Rows)
             {
                 sKodeBarang = row["Kodebarang"].ToString();
-                elKodeBarang.Value = row["Kodebarang"];
-                elNamaBarang.Value = row["Nama"];
-                elHargaBeli.Value = row["HargaBeli"];
-                elHargaJualUmum.Value = row["HargaJualUmum"];
-                elHargaJualToko.Value = row["HargaJualToko"];
-                elHargaJualSales.Value = row["HargaJualSales"];
             }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elHargaBeli, elHargaJualUmum, elHargaJualToko, elHargaJualSales);
         }
 
         /// <summary>

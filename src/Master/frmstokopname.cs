@@ -129,11 +129,8 @@ namespace Retail_Bangunan.Master
             foreach (DataRow row in dt.Rows)
             {
                 sKodeBarang = row["Kodebarang"].ToString();
-                elKodeBarang.Value = row["Kodebarang"];
-                elNamaBarang.Value = row["Nama"];
-                elSatuan.Value = row["Satuan"];
-                elStok.Value = row["Stok"];
             }
+            ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elStok);
         }
 
         /// <summary>
