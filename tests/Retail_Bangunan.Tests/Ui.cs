@@ -78,6 +78,34 @@ namespace Retail_Bangunan.Tests
         /// </summary>
         public static int WhileOpen<T>(Action job, Action<T> answer) where T : Form
         {
+            return Watch(job, f => f is T, f => answer((T)f));
+        }
+
+        /// <summary>
+        /// Runs the job, answering each message box it shows with the next of the buttons
+        /// ("Yes", "No", "OK"), and returns the messages in the order shown.
+        /// </summary>
+        public static List<string> Answering(Action job, params string[] buttons)
+        {
+            List<string> said = new List<string>();
+            Watch(job, f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                said.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                string button = said.Count <= buttons.Length ? buttons[said.Count - 1] : "OK";
+                foreach (Control c in f.Controls)
+                {
+                    if (c is Button && c.Text == button) ((Button)c).PerformClick();
+                }
+            });
+            return said;
+        }
+
+        /// <summary>
+        /// Runs the job on the window thread while a timer hands each window that opens and
+        /// matches to answer, once; returns how many were answered.
+        /// </summary>
+        private static int Watch(Action job, Func<Form, bool> match, Action<Form> answer)
+        {
             return Run(delegate
             {
                 int answered = 0;
@@ -88,10 +116,10 @@ namespace Retail_Bangunan.Tests
                 {
                     foreach (Form f in new ArrayList(Application.OpenForms))
                     {
-                        if (f is T && f.Visible && seen.Add(f))
+                        if (match(f) && f.Visible && seen.Add(f))
                         {
                             answered++;
-                            answer((T)f);
+                            answer(f);
                         }
                     }
                 };
@@ -100,38 +128,6 @@ namespace Retail_Bangunan.Tests
                 finally { timer.Stop(); timer.Dispose(); }
                 return answered;
             });
-        }
-
-        /// <summary>
-        /// Runs the job, answering each message box it shows with the next of the buttons
-        /// ("Yes", "No", "OK"), and returns the messages in the order shown.
-        /// </summary>
-        public static List<string> Answering(Action job, params string[] buttons)
-        {
-            List<string> said = new List<string>();
-            Run(delegate
-            {
-                HashSet<Form> seen = new HashSet<Form>();
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-                timer.Interval = 50;
-                timer.Tick += delegate
-                {
-                    foreach (Form f in new ArrayList(Application.OpenForms))
-                    {
-                        if (f.GetType().Name != "MessageBoxForm" || !f.Visible || !seen.Add(f)) continue;
-                        said.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        string button = said.Count <= buttons.Length ? buttons[said.Count - 1] : "OK";
-                        foreach (Control c in f.Controls)
-                        {
-                            if (c is Button && c.Text == button) ((Button)c).PerformClick();
-                        }
-                    }
-                };
-                timer.Start();
-                try { job(); }
-                finally { timer.Stop(); timer.Dispose(); }
-            });
-            return said;
         }
 
         /// <summary>
