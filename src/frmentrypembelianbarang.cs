@@ -105,12 +105,14 @@ namespace Retail_Bangunan
 
         private void btnCariSupplier_Click(object sender, EventArgs e)
         {
+            frmentrypembelianbar = this;
             frmcari.sSelect = "Supplier Pembelian";
             new frmcari().ShowDialog(this);
         }
 
         private void btnCariBarang_Click(object sender, EventArgs e)
         {
+            frmentrypembelianbar = this;
             frmcari.sSelect = "Barang Pembelian";
             new frmcari().ShowDialog(this);
         }

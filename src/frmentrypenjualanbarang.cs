@@ -105,12 +105,14 @@ namespace Retail_Bangunan
 
         private void btnCariPelanggan_Click(object sender, EventArgs e)
         {
+            frmentrypenjualanbar = this;
             frmcari.sSelect = "Pelanggan Penjualan";
             new frmcari().ShowDialog(this);
         }
 
         private void btnCariBarang_Click(object sender, EventArgs e)
         {
+            frmentrypenjualanbar = this;
             frmcari.sSelect = "Barang Penjualan";
             new frmcari().ShowDialog(this);
         }

@@ -102,12 +102,14 @@ namespace Retail_Bangunan
 
         private void btnCariCabang_Click(object sender, EventArgs e)
         {
+            frmentrypenjualanbar = this;
             frmcari.sSelect = "Pelanggan Penjualan Cabang";
             new frmcari().ShowDialog(this);
         }
 
         private void btnCariBarang_Click(object sender, EventArgs e)
         {
+            frmentrypenjualanbar = this;
             frmcari.sSelect = "Barang Penjualan Cabang";
             new frmcari().ShowDialog(this);
         }

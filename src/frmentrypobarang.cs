@@ -102,12 +102,14 @@ namespace Retail_Bangunan
 
         private void btnCariSupplier_Click(object sender, EventArgs e)
         {
+            frmentrypobar = this;
             frmcari.sSelect = "Supplier PO";
             new frmcari().ShowDialog(this);
         }
 
         private void btnCariBarang_Click(object sender, EventArgs e)
         {
+            frmentrypobar = this;
             frmcari.sSelect = "Barang PO";
             new frmcari().ShowDialog(this);
         }

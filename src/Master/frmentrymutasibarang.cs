@@ -122,6 +122,7 @@ namespace Retail_Bangunan.Master
 
         private void btnCari_Click(object sender, EventArgs e)
         {
+            frmentrymutasibar = this;
             frmcari.sSelect = "Barang Mutasi";
             new frmcari().ShowDialog(this);
         }

@@ -85,6 +85,7 @@ namespace Retail_Bangunan.Master
 
         private void btnCariBarang_Click(object sender, EventArgs e)
         {
+            frmprom = this;
             frmcari.sSelect = "Barang Promo";
             new frmcari().ShowDialog(this);
         }

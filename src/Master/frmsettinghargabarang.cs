@@ -103,6 +103,7 @@ namespace Retail_Bangunan.Master
 
         private void btnCari_Click(object sender, EventArgs e)
         {
+            frmsettinghargabar = this;
             frmcari.sSelect = "Barang Harga";
             new frmcari().ShowDialog(this);
         }

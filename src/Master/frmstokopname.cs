@@ -107,6 +107,7 @@ namespace Retail_Bangunan.Master
 
         private void btnCari_Click(object sender, EventArgs e)
         {
+            frmstokop = this;
             frmcari.sSelect = "Barang SoN";
             new frmcari().ShowDialog(this);
         }

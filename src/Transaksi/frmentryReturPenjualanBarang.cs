@@ -105,12 +105,14 @@ namespace Retail_Bangunan.Transaksi
 
         private void btnCariPelanggan_Click(object sender, EventArgs e)
         {
+            frmentryReturPenjualanBara = this;
             frmcari.sSelect = "Customer Retur Penjualan";
             new frmcari().ShowDialog(this);
         }
 
         private void btnCariBarang_Click(object sender, EventArgs e)
         {
+            frmentryReturPenjualanBara = this;
             frmcari.sSelect = "Barang Retur Penjualan";
             new frmcari().ShowDialog(this);
         }

@@ -105,12 +105,14 @@ namespace Retail_Bangunan.Transaksi
 
         private void btnCariSupplier_Click(object sender, EventArgs e)
         {
+            frmentryReturpembelianbar = this;
             frmcari.sSelect = "Supplier Retur Pembelian";
             new frmcari().ShowDialog(this);
         }
 
         private void btnCariBarang_Click(object sender, EventArgs e)
         {
+            frmentryReturpembelianbar = this;
             frmcari.sSelect = "Barang Retur Pembelian";
             new frmcari().ShowDialog(this);
         }

@@ -99,6 +99,25 @@ namespace Retail_Bangunan.Tests
         }
 
         [Fact]
+        public void PenjualanOpenTwicePicksIntoTheScreenWhoseCariWasPressedAndAfterTheOtherCloses()
+        {
+            frmentrypenjualanbarang first = Open<frmentrypenjualanbarang>("Transaksi", "Penjualan");
+            frmentrypenjualanbarang second = Ui.Run(delegate
+            {
+                Ui.Menu((Form)first.MdiParent, "Transaksi", "Penjualan");
+                return Ui.OpenForm<frmentrypenjualanbarang>();
+            });
+            Assert.NotSame(first, second);
+            Cari(first, "btnCariPelanggan", "bud");
+            Assert.Equal("C01 | Budi", Shown(first, "elKodePelanggan", "elNamaPelanggan"));
+            Assert.Equal("", Shown(second, "elKodePelanggan"));
+
+            Ui.Run(() => second.Close());
+            Cari(first, "btnCariBarang", "roda");
+            Assert.Equal("B03 | Semen Tiga Roda", Shown(first, "elKodeBarang", "elNamaBarang"));
+        }
+
+        [Fact]
         public void PenjualanCabangPicksBranchAndItem()
         {
             frmentrypenjualanbarangcabang f = Open<frmentrypenjualanbarangcabang>("Transaksi", "Penjualan Cabang");
