@@ -235,80 +235,85 @@ namespace Retail_Bangunan.Default
 
         /// <summary>
         /// This runs on the worker thread started by the Synchronize button. It works through five
-        /// script steps in a fixed order and appends a line to sb after each one.
+        /// script steps in a fixed order and appends a line to sb after each one. The log box and
+        /// the bar are changed only on the window thread, through TulisProgress and SetProgress.
         /// </summary>
         private void LangkahLangkah()
         {
             this.sb.AppendLine("Cek Database");
             // Every status update rebuilds the text box from the full buffer, so the box always
             // shows the whole log for this run.
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.sb.AppendLine("==========================================");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             // Tables are dropped before they are created, so Table.sql runs against an empty
             // schema. Alter.sql runs only after the new tables exist.
             this.DropTable();
             this.Proses();
-            this.progressBar1.Value = 10;
+            this.SetProgress(10);
             this.sb.AppendLine("Proses Delete Table Selesai!");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
-            this.progressBar1.Value = 20;
+            this.TulisProgress();
+            this.SetProgress(20);
             this.sb.AppendLine("==========================================");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.CreateTable();
             this.Proses();
-            this.progressBar1.Value = 25;
+            this.SetProgress(25);
             this.sb.AppendLine("Proses Membuat Table Baru Selesai!");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.sb.AppendLine("==========================================");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
-            this.progressBar1.Value = 30;
+            this.TulisProgress();
+            this.SetProgress(30);
             this.Alter();
             // 0x23 is 35, between the 30 set before Alter and the 40 set after it.
-            this.progressBar1.Value = 0x23;
+            this.SetProgress(0x23);
             this.Proses();
             this.sb.AppendLine("Proses Update Table Selesai!");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.sb.AppendLine("==========================================");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
-            this.progressBar1.Value = 40;
+            this.TulisProgress();
+            this.SetProgress(40);
             // Stored procedures are dropped before fCreatesp.sql runs, so each procedure is
             // created fresh rather than colliding with an existing one.
             this.DeleteSP();
-            this.progressBar1.Value = 50;
+            this.SetProgress(50);
             this.Proses();
-            this.progressBar1.Value = 60;
+            this.SetProgress(60);
             this.sb.AppendLine("Proses Menghapus Store Procedure Selesai!");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.sb.AppendLine("==========================================");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
-            this.progressBar1.Value = 70;
+            this.TulisProgress();
+            this.SetProgress(70);
             this.CreateSP();
-            this.progressBar1.Value = 80;
+            this.SetProgress(80);
             this.Proses();
             this.sb.AppendLine("Proses Membuat Store Procedure Selesai!");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.sb.AppendLine("==========================================");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.sb.AppendLine("Proses Update Struktur Data SELESAI !!!!");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
+            this.TulisProgress();
             this.sb.AppendLine("==========================================");
-            this.tbProgress.Text = this.sb.ToString();
-            this.tbProgress.ScrollToCaret();
-            this.progressBar1.Value = 100;
+            this.TulisProgress();
+            this.SetProgress(100);
+        }
+
+        /// <summary>
+        /// Shows the whole buffer in the log box and scrolls to its end, on the window thread; the
+        /// worker waits until it is shown.
+        /// </summary>
+        private void TulisProgress()
+        {
+            this.Invoke(new MethodInvoker(delegate
+            {
+                this.tbProgress.Text = this.sb.ToString();
+                this.tbProgress.ScrollToCaret();
+            }));
+        }
+
+        private void SetProgress(int value)
+        {
+            this.Invoke(new MethodInvoker(delegate { this.progressBar1.Value = value; }));
         }
 
         private void Proses()
@@ -336,11 +341,10 @@ namespace Retail_Bangunan.Default
                 Debug.WriteLine(exception.ToString());
                 this.sb.AppendLine("---------- Terjadi Kesalahan ----------");
                 this.sb.AppendLine(exception.ToString());
-                this.tbProgress.Text = this.sb.ToString();
-                this.tbProgress.ScrollToCaret();
+                this.TulisProgress();
             }
             // The caret is scrolled on both the success path and the error path.
-            this.tbProgress.ScrollToCaret();
+            this.Invoke(new MethodInvoker(this.tbProgress.ScrollToCaret));
         }
 
         /// <summary>

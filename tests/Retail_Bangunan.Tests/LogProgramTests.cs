@@ -11,9 +11,21 @@ namespace Retail_Bangunan.Tests
 {
     public class LogProgramTests : IDisposable
     {
-        public LogProgramTests() { Db.Reset(); }
+        /// <summary>
+        /// Mono then refuses a touch of a control from any thread but the window's, so a worker
+        /// that writes the log box or the bar directly fails the test.
+        /// </summary>
+        public LogProgramTests()
+        {
+            Db.Reset();
+            Control.CheckForIllegalCrossThreadCalls = true;
+        }
 
-        public void Dispose() { Ui.CloseAll(); }
+        public void Dispose()
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
+            Ui.CloseAll();
+        }
 
         /// <summary>
         /// Opens Log Aplikasi from the main window, presses Synchronize and waits for the worker

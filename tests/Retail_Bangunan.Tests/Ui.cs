@@ -18,6 +18,7 @@ namespace Retail_Bangunan.Tests
     public static class Ui
     {
         private static readonly Form host;
+        private static Exception fault;
 
         static Ui()
         {
@@ -28,13 +29,12 @@ namespace Retail_Bangunan.Tests
             {
                 try
                 {
-                    // A fault raised while the loop paints (Mono's text box can fail to paint while
-                    // frmlogprogram's worker thread sets its text) is written out instead of
-                    // waiting in an error dialog; a job's own faults reach its test through Run.
+                    // A fault raised while the loop runs between jobs (a paint, a timer) is kept
+                    // instead of waiting in an error dialog, and the next Run throws it.
                     Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
                     Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
                     {
-                        Console.Error.WriteLine(e.Exception);
+                        fault = e.Exception;
                     };
                     created = new Form();
                     IntPtr handle = created.Handle;
@@ -63,6 +63,7 @@ namespace Retail_Bangunan.Tests
                 try { result = job(); }
                 catch (Exception e) { error = e; }
             });
+            if (error == null) error = Interlocked.Exchange(ref fault, null);
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
             return result;
         }
