@@ -48,7 +48,7 @@ database() {
 display() {
     if [ -z "$DISPLAY" ]; then
         export DISPLAY=:91
-        pgrep -f "Xvfb :91" >/dev/null || { Xvfb :91 -screen 0 1280x1024x24 >/dev/null 2>&1 & sleep 2; }
+        pgrep -f "Xvfb :91" >/dev/null || { Xvfb :91 -noreset -screen 0 1280x1024x24 >/dev/null 2>&1 & sleep 2; }
     fi
 }
 
