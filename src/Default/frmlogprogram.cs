@@ -299,8 +299,8 @@ namespace Retail_Bangunan.Default
         }
 
         /// <summary>
-        /// Shows the whole buffer in the log box and scrolls to its end, on the window thread; the
-        /// worker waits until it is shown.
+        /// Shows the whole buffer in the log box and scrolls to its caret, on the window thread;
+        /// the worker waits until it is shown.
         /// </summary>
         private void TulisProgress()
         {
