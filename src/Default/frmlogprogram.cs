@@ -28,6 +28,7 @@ namespace Retail_Bangunan.Default
         private StringBuilder sb = new StringBuilder();
         private TextBox tbProgress;
         private TextBox textBox1;
+        private SynchronizationContext layar;
 
         public frmlogprogram()
         {
@@ -52,8 +53,10 @@ namespace Retail_Bangunan.Default
             // The log buffer is emptied on every click, so each run shows only its own messages.
             this.sb.Remove(0, this.sb.Length);
             this.tbProgress.Clear();
-            // Nothing stops a second click from starting another thread while one is still
-            // running. Both would share sb and dbstring.
+            // The button stays off until the run ends, so a second click can't start another
+            // thread on the same sb and dbstring.
+            this.buttonX1.Enabled = false;
+            this.layar = SynchronizationContext.Current;
             Thread thread = new Thread(new ThreadStart(this.LangkahLangkah));
             thread.Name = "Thread1";
             // As a foreground thread, the process stays alive until every script step has
@@ -296,24 +299,41 @@ namespace Retail_Bangunan.Default
             this.sb.AppendLine("==========================================");
             this.TulisProgress();
             this.SetProgress(100);
+            this.Tampilkan(delegate { this.buttonX1.Enabled = true; });
         }
 
         /// <summary>
-        /// Shows the whole buffer in the log box and scrolls to its caret, on the window thread;
-        /// the worker waits until it is shown.
+        /// Hands the change to the window thread, through the context that the click kept, in
+        /// order and without waiting for it. Once the window is closed (or the program's main
+        /// window, which ends the window thread) the change is skipped and the steps still run.
+        /// </summary>
+        private void Tampilkan(MethodInvoker change)
+        {
+            this.layar.Post(delegate
+            {
+                if (!this.IsDisposed)
+                {
+                    change();
+                }
+            }, null);
+        }
+
+        /// <summary>
+        /// Shows the whole buffer, as it is now, in the log box and scrolls to its caret.
         /// </summary>
         private void TulisProgress()
         {
-            this.Invoke(new MethodInvoker(delegate
+            string text = this.sb.ToString();
+            this.Tampilkan(delegate
             {
-                this.tbProgress.Text = this.sb.ToString();
+                this.tbProgress.Text = text;
                 this.tbProgress.ScrollToCaret();
-            }));
+            });
         }
 
         private void SetProgress(int value)
         {
-            this.Invoke(new MethodInvoker(delegate { this.progressBar1.Value = value; }));
+            this.Tampilkan(delegate { this.progressBar1.Value = value; });
         }
 
         private void Proses()
@@ -344,7 +364,7 @@ namespace Retail_Bangunan.Default
                 this.TulisProgress();
             }
             // The caret is scrolled on both the success path and the error path.
-            this.Invoke(new MethodInvoker(this.tbProgress.ScrollToCaret));
+            this.Tampilkan(this.tbProgress.ScrollToCaret);
         }
 
         /// <summary>

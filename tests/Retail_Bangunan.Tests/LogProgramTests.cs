@@ -28,19 +28,22 @@ namespace Retail_Bangunan.Tests
         }
 
         /// <summary>
-        /// Opens Log Aplikasi from the main window, presses Synchronize and waits for the worker
-        /// to finish its five steps; returns the log it wrote.
+        /// Opens Log Aplikasi from the main window, presses Synchronize (clicks times, at once)
+        /// and waits for the worker to finish its five steps; returns the log it wrote.
         /// </summary>
-        private static string Synchronize()
+        private static string Synchronize(int clicks = 1)
         {
             Ui.Run(delegate
             {
                 frmutama main = new frmutama();
                 main.Show();
                 Ui.Menu(main, "Tool", "Log Aplikasi");
-                Ui.Find<Button>(frmlogprogram.Instance(), "buttonX1").PerformClick();
+                for (int i = 0; i < clicks; i++)
+                {
+                    Ui.Find<Button>(frmlogprogram.Instance(), "buttonX1").PerformClick();
+                }
             });
-            for (int i = 0; i < 600 && Ui.Run(() => Ui.Find<ProgressBar>(frmlogprogram.Instance(), "progressBar1").Value) != 100; i++)
+            for (int i = 0; i < 600 && Ui.Run(() => Ui.Find<ProgressBar>(frmlogprogram.Instance(), "progressBar1").Value != 100 || !Ui.Find<Button>(frmlogprogram.Instance(), "buttonX1").Enabled); i++)
             {
                 Thread.Sleep(100);
             }
@@ -75,6 +78,38 @@ namespace Retail_Bangunan.Tests
             Assert.Contains("tidak_ada", log);
             Assert.Contains("Proses Membuat Store Procedure Selesai!", log);
             Assert.Contains("Proses Update Struktur Data SELESAI !!!!", log);
+        }
+
+        [Fact]
+        public void ASecondClickWhileSynchronizeRunsStartsNoSecondRun()
+        {
+            string log = Synchronize(2);
+
+            Assert.DoesNotContain("Terjadi Kesalahan", log);
+            Assert.Single(Regex.Matches(log, "Proses Delete Table Selesai!"));
+            Assert.Single(Regex.Matches(log, "Proses Update Struktur Data SELESAI !!!!"));
+        }
+
+        [Fact]
+        public void ClosingLogAplikasiWhileSynchronizeRunsLeavesTheRunToFinish()
+        {
+            new Server(ClsSetting.sServer).Databases["information_schema"].ExecuteNonQuery(
+                "DROP DATABASE " + Db.Name + "\nGO\nCREATE DATABASE " + Db.Name);
+            Ui.Run(delegate
+            {
+                frmutama main = new frmutama();
+                main.Show();
+                Ui.Menu(main, "Tool", "Log Aplikasi");
+                Ui.Find<Button>(frmlogprogram.Instance(), "buttonX1").PerformClick();
+                frmlogprogram.Instance().Close();
+            });
+            for (int i = 0; i < 600 && Convert.ToInt64(Db.Value("select count(*) from information_schema.routines where routine_schema = @p0", Db.Name)) == 0; i++)
+            {
+                Thread.Sleep(100);
+            }
+
+            Assert.Equal(17L, Convert.ToInt64(Db.Value("select count(*) from information_schema.tables where table_schema = @p0", Db.Name)));
+            Assert.Equal("TbBarang_Delete", Db.Value("select routine_name from information_schema.routines where routine_schema = @p0", Db.Name));
         }
     }
 }
