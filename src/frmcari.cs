@@ -114,6 +114,11 @@ namespace Retail_Bangunan
         /// </summary>
         private void dataGridViewX1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A double-click on a column header (row -1) picks nothing and leaves the dialog open.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (sSelect == "Barang Pembelian")
             {
                 frmentrypembelianbarang.frmentrypembelianbar.LoadDataObat();

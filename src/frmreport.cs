@@ -229,7 +229,7 @@ namespace Retail_Bangunan
             }
             else if (sSelect == "CetakResiReturPenjualan")
             {
-                setTitle("Piutang");
+                setTitle("Resi Retur Penjualan");
                 Cetak_Resi_Pembelian_retur();
 
             }
@@ -671,11 +671,17 @@ namespace Retail_Bangunan
         #region "Free Memory"
 
         /// <summary>
-        /// After the form closes, ClsSetting.MemoryManagement.FlushMemory runs. The report
-        /// documents created by the builders are not disposed here.
+        /// After the form closes, the report document that the viewer shows is disposed, which
+        /// releases what the report engine holds for it, and then
+        /// ClsSetting.MemoryManagement.FlushMemory runs.
         /// </summary>
         private void frmreport_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
+            ReportDocument report = crystalReportViewer1.ReportSource as ReportDocument;
+            if (report != null)
+            {
+                report.Dispose();
+            }
             Class.ClsSetting.MemoryManagement.FlushMemory();
         }
 

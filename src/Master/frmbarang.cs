@@ -449,8 +449,8 @@ namespace Retail_Bangunan.Master
             f.Show(this);
         }
         /// <summary>
-        /// Deletes the tbbarang row through the provider first. Stock and price rows are removed
-        /// only after that call succeeds and the message has shown.
+        /// Deletes the tbbarang row through the provider first. Stock (head office and branches)
+        /// and price rows are removed only after that call succeeds and the message has shown.
         /// </summary>
         private void HapusData(string pID)
         {
@@ -458,9 +458,9 @@ namespace Retail_Bangunan.Master
             {
                 DBRetailBangunan.Data.DataRepository.TbBarangProvider.Delete(pID);
                 MessageBox.Show("Data Telah Dihapus", Class.ClsSetting.sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // Both deletes go in one command string separated by a semicolon, keyed by the
+                // The deletes go in one command string separated by semicolons, keyed by the
                 // same escaped code.
-                sql = "delete from tbstok where kodebarang='" + EscapeSql(pID) + "';Delete from tbharga where kodebarang='" + EscapeSql(pID) + "'";
+                sql = "delete from tbstok where kodebarang='" + EscapeSql(pID) + "';Delete from tbstokcabang where kodebarang='" + EscapeSql(pID) + "';Delete from tbharga where kodebarang='" + EscapeSql(pID) + "'";
                 DBRetailBangunan.Data.DataRepository.Provider.ExecuteNonQuery(CommandType.Text, sql);
                 LoaddAta();
             }
@@ -663,8 +663,10 @@ namespace Retail_Bangunan.Master
                 dm = Class.ClsSetting.setReport(dt, sql);
                 dataGridViewX1.DataSource = dm.Tables[0];
             }
-            catch
+            catch (Exception ex)
             {
+                // A failed search says why, so the rows left in the grid aren't taken for its result.
+                Class.ClsSetting.setMessageBox(ex.Message, 0);
             }
         }
         /// <summary>
@@ -738,8 +740,10 @@ namespace Retail_Bangunan.Master
                 dm = Class.ClsSetting.setReport(dt, sql);
                 dataGridViewX1.DataSource = dm.Tables[0];
             }
-            catch
+            catch (Exception ex)
             {
+                // A failed search says why, so the rows left in the grid aren't taken for its result.
+                Class.ClsSetting.setMessageBox(ex.Message, 0);
             }
         }
        
