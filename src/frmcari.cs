@@ -315,8 +315,7 @@ namespace Retail_Bangunan
 
         private void textBoxX1_TextChanged(object sender, EventArgs e)
         {
-            // Any failure while building or running a search is ignored, and the grid keeps the
-            // rows from the last successful query.
+            // A failed search says why; the grid keeps the rows from the last successful query.
             try
             {
                 string sSQL;
@@ -459,7 +458,10 @@ namespace Retail_Bangunan
                    
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Class.ClsSetting.setMessageBox(ex.Message, 0);
+            }
         }
 
         /// <summary>
