@@ -9,8 +9,8 @@ using Klik.Windows.Forms.v1.Common;
 
 namespace Klik.Windows.Forms.v1.Common
 {
-    public enum PaintTypes { Solid, SolidBackground, Gradient }
-    public enum TextTypes { Normal, PaintEffect }
+    public enum PaintTypes { Solid, Gradient }
+    public enum TextTypes { Normal, BlockShadow }
     public enum BorderTypes { None, Flat, Fixed3D }
 }
 
@@ -83,7 +83,7 @@ namespace Klik.Windows.Forms.v1.EntryLib
             Font f = font ?? fallbackFont;
             Color c = foreColor.IsEmpty ? fallbackColor : foreColor;
             TextFormatFlags flags = Flags(textAlign) | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix;
-            if (textType == TextTypes.PaintEffect)
+            if (textType == TextTypes.BlockShadow)
             {
                 Rectangle shadow = r;
                 shadow.Offset(1, 1);
