@@ -34,7 +34,7 @@ namespace Retail_Bangunan.Master
         private DevComponents.Editors.ComboItem comboItem6;
         private DevComponents.Editors.ComboItem comboItem7;
         private DevComponents.Editors.ComboItem comboItem8;
-        private string pNIP;
+        private string pKodeBarang;
         private string sql;
         private static frmbarang sForm = null;
 
@@ -375,7 +375,7 @@ namespace Retail_Bangunan.Master
 
         private void frmbarang_Load(object sender, EventArgs e)
         {
-            LoaddAta();
+            LoadData();
             elRichPanel1.FooterText = Class.ClsSetting.sMessageBox;
         }
         DST dt = new DST();
@@ -385,7 +385,7 @@ namespace Retail_Bangunan.Master
         /// KodeBarang, 1 KodeBarcode, 2 Nama, 3 Satuan, 4 Kategori, 5 StokMinimal, 6 Stok, 7 to 9
         /// the three selling prices, and 10 HargaBeli, which only the Admin query selects.
         /// </summary>
-        public void LoaddAta()
+        public void LoadData()
         {
             try
             {
@@ -462,7 +462,7 @@ namespace Retail_Bangunan.Master
                 // same escaped code.
                 sql = "delete from tbstok where kodebarang='" + EscapeSql(pID) + "';Delete from tbstokcabang where kodebarang='" + EscapeSql(pID) + "';Delete from tbharga where kodebarang='" + EscapeSql(pID) + "'";
                 DBRetailBangunan.Data.DataRepository.Provider.ExecuteNonQuery(CommandType.Text, sql);
-                LoaddAta();
+                LoadData();
             }
             catch 
             {
@@ -503,9 +503,9 @@ namespace Retail_Bangunan.Master
         {
             if (Class.ClsSetting.No26 == "1")
             {
-                // pNIP is set only by a grid cell click. Before any click it is still null, and
-                // that value is passed as is.
-                setedit(pNIP, false);
+                // pKodeBarang is set only by a grid cell click. Before any click it is still null,
+                // and that value is passed as is.
+                setedit(pKodeBarang, false);
             }
             else
             {
@@ -522,8 +522,8 @@ namespace Retail_Bangunan.Master
         {
             try
             {
-                pNIP = this.dataGridViewX1["KodeBarang", e.RowIndex].Value.ToString();
-                Class.ClsSetting.pKodeObat = pNIP;
+                pKodeBarang = this.dataGridViewX1["KodeBarang", e.RowIndex].Value.ToString();
+                Class.ClsSetting.pKodeObat = pKodeBarang;
             }
             catch
             { 
@@ -559,11 +559,11 @@ namespace Retail_Bangunan.Master
                 // Choosing No reloads the grid instead of deleting anything.
                 if (DevComponents.DotNetBar.MessageBoxEx.Show("Ingin Menghapus Data?", Class.ClsSetting.sMessageBox, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No)
                 {
-                    LoaddAta();
+                    LoadData();
                 }
                 else
                 {
-                    HapusData(pNIP);
+                    HapusData(pKodeBarang);
                 }
             }
             else
@@ -576,7 +576,7 @@ namespace Retail_Bangunan.Master
         {
             if (Class.ClsSetting.No31 == "1")
             {
-                LoaddAta();
+                LoadData();
             }
             else
             {

@@ -139,7 +139,7 @@ namespace Retail_Bangunan.Master
                 }
                 ClsSetting.setExecute(sql, sKode, elKodeBarcode.Text, elNama.Text, elSatuan.Text, elKategori.Text, dStokMinimal, ClsSetting.pCabang);
                 ClsSetting.setMessageBox("Data Telah Disimpan", 1);
-                frmbarang.Instance().LoaddAta();
+                frmbarang.Instance().LoadData();
             }
             catch (Exception ex)
             {
