@@ -230,7 +230,7 @@ namespace Retail_Bangunan
             else if (sSelect == "CetakResiReturPenjualan")
             {
                 setTitle("Resi Retur Penjualan");
-                Cetak_Resi_Pembelian_retur();
+                Cetak_Resi_Retur_Penjualan();
 
             }
 
@@ -447,7 +447,7 @@ namespace Retail_Bangunan
            
                 
         }
-        public void Cetak_Resi_Pembelian_retur()
+        public void Cetak_Resi_Retur_Penjualan()
         {
             DST PRDST = new DST();
             System.Data.DataSet myDataSet = Class.ClsSetting.setReport(PRDST, sSQL);
