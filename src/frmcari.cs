@@ -121,19 +121,19 @@ namespace Retail_Bangunan
             }
             if (sSelect == "Barang Pembelian")
             {
-                frmentrypembelianbarang.frmentrypembelianbar.LoadDataObat();
+                frmentrypembelianbarang.frmentrypembelianbar.LoadDataBarang();
             }
             else if (sSelect == "Barang Retur Pembelian")
             {
-                Transaksi.frmentryReturpembelianbarang.frmentryReturpembelianbar.LoadDataObat();
+                Transaksi.frmentryReturpembelianbarang.frmentryReturpembelianbar.LoadDataBarang();
             }
             else if (sSelect == "Barang Promo")
             {
-                Master.frmpromo.frmprom.LoadDataObat();
+                Master.frmpromo.frmprom.LoadDataBarang();
             }
             else if (sSelect == "Barang Retur Penjualan")
             {
-                Transaksi.frmentryReturPenjualanBarang.frmentryReturPenjualanBara.LoadDataObat();
+                Transaksi.frmentryReturPenjualanBarang.frmentryReturPenjualanBara.LoadDataBarang();
             }
             else if (sSelect == "Supplier Pembelian")
             {
@@ -149,19 +149,19 @@ namespace Retail_Bangunan
             }
             else if (sSelect == "Pelanggan Penjualan")
             {
-                frmentrypenjualanbarang.frmentrypenjualanbar.LoaddataPasien();
+                frmentrypenjualanbarang.frmentrypenjualanbar.LoaddataPelanggan();
             }
             else if (sSelect == "Pelanggan Penjualan Cabang")
             {
-                frmentrypenjualanbarangcabang.frmentrypenjualanbar.LoaddataPasien();
+                frmentrypenjualanbarangcabang.frmentrypenjualanbar.LoaddataPelanggan();
             }
             else if (sSelect == "Barang Penjualan")
             {
-                frmentrypenjualanbarang.frmentrypenjualanbar.LoadDataObat();
+                frmentrypenjualanbarang.frmentrypenjualanbar.LoadDataBarang();
             }
             else if (sSelect == "Barang Penjualan Cabang")
             {
-                frmentrypenjualanbarangcabang.frmentrypenjualanbar.LoadDataObat();
+                frmentrypenjualanbarangcabang.frmentrypenjualanbar.LoadDataBarang();
             }
             else if (sSelect == "Barang SoN")
             {
@@ -169,7 +169,7 @@ namespace Retail_Bangunan
             }
             else if (sSelect == "Barang Mutasi")
             {
-                Master.frmentrymutasibarang.frmentrymutasibar.LoadDataObat();
+                Master.frmentrymutasibarang.frmentrymutasibar.LoadDataBarang();
             }
             else if (sSelect == "Barang Harga")
             {
@@ -177,7 +177,7 @@ namespace Retail_Bangunan
             }
             else if (sSelect == "Barang PO")
             {
-                frmentrypobarang.frmentrypobar.LoadDataObat();
+                frmentrypobarang.frmentrypobar.LoadDataBarang();
             }
             else if (sSelect == "Supplier PO")
             {
@@ -477,9 +477,9 @@ namespace Retail_Bangunan
             {
                 if (sSelect == "Barang Pembelian")
                 {
-                    // Goods modes always read the Kodebarang column into pKodeObat, whichever
+                    // Goods modes always read the Kodebarang column into pKodeBarang, whichever
                     // screen asked.
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Supplier Pembelian")
@@ -489,12 +489,12 @@ namespace Retail_Bangunan
                 }
                 else if (sSelect == "Barang Retur Pembelian")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Barang Promo")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
                 }
                 else if (sSelect == "Supplier Retur Pembelian")
                 {
@@ -503,7 +503,7 @@ namespace Retail_Bangunan
                 }
                 else if (sSelect == "Barang Retur Penjualan")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Customer Retur Penjualan")
@@ -514,12 +514,12 @@ namespace Retail_Bangunan
                 }
                 else if (sSelect == "Barang Penjualan")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Barang Penjualan Cabang")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Pelanggan Penjualan")
@@ -534,22 +534,22 @@ namespace Retail_Bangunan
                 }
                 else if (sSelect == "Barang SoN")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Barang Mutasi")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Barang Harga")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Barang PO")
                 {
-                    Class.ClsSetting.pKodeObat = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
+                    Class.ClsSetting.pKodeBarang = dataGridViewX1["Kodebarang", e.RowIndex].Value.ToString();
 
                 }
                 else if (sSelect == "Supplier PO")

@@ -120,18 +120,18 @@ namespace Retail_Bangunan
         /// <summary>
         /// Shows the customer whose code frmcari stored in ClsSetting.pKodePelanggan.
         /// </summary>
-        public void LoaddataPasien()
+        public void LoaddataPelanggan()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select IDCustomer, Nama, Alamat, NoTelp from TBCustomer where IDCustomer = @p0", ClsSetting.pKodePelanggan).Tables[0];
             ClsSetting.setEntryBoxes(dt, elKodePelanggan, elNamaPelanggan, elAlamatPelanggan, elTelpPelanggan);
         }
 
         /// <summary>
-        /// Shows the item whose code frmcari stored in ClsSetting.pKodeObat, with its selling price.
+        /// Shows the item whose code frmcari stored in ClsSetting.pKodeBarang, with its selling price.
         /// </summary>
-        public void LoadDataObat()
+        public void LoadDataBarang()
         {
-            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaJualUmum from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
+            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaJualUmum from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeBarang).Tables[0];
             ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elHarga);
         }
     }

@@ -117,18 +117,18 @@ namespace Retail_Bangunan
         /// <summary>
         /// Shows the branch whose name frmcari stored in ClsSetting.pKodePelanggan.
         /// </summary>
-        public void LoaddataPasien()
+        public void LoaddataPelanggan()
         {
             DataTable dt = ClsSetting.setReport(new DataSet(), "select Cabang, Alamat, NoTelp from TBCabang where Cabang = @p0", ClsSetting.pKodePelanggan).Tables[0];
             ClsSetting.setEntryBoxes(dt, elCabang, elAlamatCabang, elTelpCabang);
         }
 
         /// <summary>
-        /// Shows the item whose code frmcari stored in ClsSetting.pKodeObat, with its shop selling price.
+        /// Shows the item whose code frmcari stored in ClsSetting.pKodeBarang, with its shop selling price.
         /// </summary>
-        public void LoadDataObat()
+        public void LoadDataBarang()
         {
-            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaJualToko from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
+            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaJualToko from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeBarang).Tables[0];
             ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elHarga);
         }
     }

@@ -115,11 +115,11 @@ namespace Retail_Bangunan
         }
 
         /// <summary>
-        /// Shows the item whose code frmcari stored in ClsSetting.pKodeObat.
+        /// Shows the item whose code frmcari stored in ClsSetting.pKodeBarang.
         /// </summary>
-        public void LoadDataObat()
+        public void LoadDataBarang()
         {
-            DataTable dt = ClsSetting.setReport(new DataSet(), "select Kodebarang, Nama, Satuan from tbbarang where Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
+            DataTable dt = ClsSetting.setReport(new DataSet(), "select Kodebarang, Nama, Satuan from tbbarang where Kodebarang = @p0", ClsSetting.pKodeBarang).Tables[0];
             ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan);
         }
 

@@ -30,7 +30,7 @@ namespace Retail_Bangunan.Class
         public static string No29 = ConfigurationManager.AppSettings["No29"];
         public static string No30 = ConfigurationManager.AppSettings["No30"];
         public static string No31 = ConfigurationManager.AppSettings["No31"];
-        public static string pKodeObat;
+        public static string pKodeBarang;
         public static string pKodeSupplier;
         public static string pKodePelanggan;
         public static string pAlamatAntar;

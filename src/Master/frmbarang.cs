@@ -514,7 +514,7 @@ namespace Retail_Bangunan.Master
         }
 
         /// <summary>
-        /// Records the KodeBarang of the clicked row, both locally and in ClsSetting.pKodeObat, for
+        /// Records the KodeBarang of the clicked row, both locally and in ClsSetting.pKodeBarang, for
         /// use by other forms. A header click gives RowIndex -1, and the indexer fails there. The
         /// catch leaves the previous selection unchanged.
         /// </summary>
@@ -523,7 +523,7 @@ namespace Retail_Bangunan.Master
             try
             {
                 pKodeBarang = this.dataGridViewX1["KodeBarang", e.RowIndex].Value.ToString();
-                Class.ClsSetting.pKodeObat = pKodeBarang;
+                Class.ClsSetting.pKodeBarang = pKodeBarang;
             }
             catch
             { 

@@ -128,12 +128,12 @@ namespace Retail_Bangunan.Master
         }
 
         /// <summary>
-        /// Shows the item whose code frmcari stored in ClsSetting.pKodeObat, with its head-office
+        /// Shows the item whose code frmcari stored in ClsSetting.pKodeBarang, with its head-office
         /// stock.
         /// </summary>
-        public void LoadDataObat()
+        public void LoadDataBarang()
         {
-            Tampil(ClsSetting.pKodeObat);
+            Tampil(ClsSetting.pKodeBarang);
         }
 
         private void Tampil(string sKode)

@@ -109,11 +109,11 @@ namespace Retail_Bangunan.Master
         }
 
         /// <summary>
-        /// Shows the item whose code frmcari stored in ClsSetting.pKodeObat, with its four prices.
+        /// Shows the item whose code frmcari stored in ClsSetting.pKodeBarang, with its four prices.
         /// </summary>
         public void LoadData()
         {
-            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, b.HargaBeli, b.HargaJualUmum, b.HargaJualToko, b.HargaJualSales from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
+            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, b.HargaBeli, b.HargaJualUmum, b.HargaJualToko, b.HargaJualSales from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeBarang).Tables[0];
             foreach (DataRow row in dt.Rows)
             {
                 sKodeBarang = row["Kodebarang"].ToString();

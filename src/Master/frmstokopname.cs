@@ -113,7 +113,7 @@ namespace Retail_Bangunan.Master
         }
 
         /// <summary>
-        /// Shows the item whose code frmcari stored in ClsSetting.pKodeObat, with its stock.
+        /// Shows the item whose code frmcari stored in ClsSetting.pKodeBarang, with its stock.
         /// </summary>
         public void LoadData()
         {
@@ -126,7 +126,7 @@ namespace Retail_Bangunan.Master
             {
                 sql = "select a.Kodebarang, a.Nama, a.Satuan, c.Stok from tbbarang a left join tbstok c on a.Kodebarang = c.KodeBarang where a.Kodebarang = @p0";
             }
-            DataTable dt = ClsSetting.setReport(new DataSet(), sql, ClsSetting.pKodeObat, ClsSetting.pCabang).Tables[0];
+            DataTable dt = ClsSetting.setReport(new DataSet(), sql, ClsSetting.pKodeBarang, ClsSetting.pCabang).Tables[0];
             foreach (DataRow row in dt.Rows)
             {
                 sKodeBarang = row["Kodebarang"].ToString();

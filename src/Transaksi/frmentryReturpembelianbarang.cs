@@ -118,11 +118,11 @@ namespace Retail_Bangunan.Transaksi
         }
 
         /// <summary>
-        /// Shows the item whose code frmcari stored in ClsSetting.pKodeObat, with its buying price.
+        /// Shows the item whose code frmcari stored in ClsSetting.pKodeBarang, with its buying price.
         /// </summary>
-        public void LoadDataObat()
+        public void LoadDataBarang()
         {
-            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaBeli from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeObat).Tables[0];
+            DataTable dt = ClsSetting.setReport(new DataSet(), "select a.Kodebarang, a.Nama, a.Satuan, b.HargaBeli from tbbarang a left join tbharga b on a.Kodebarang = b.KodeBarang where a.Kodebarang = @p0", ClsSetting.pKodeBarang).Tables[0];
             ClsSetting.setEntryBoxes(dt, elKodeBarang, elNamaBarang, elSatuan, elHarga);
         }
 

@@ -28,7 +28,7 @@ namespace Retail_Bangunan.Tests
             }
             ClsSetting.sDatabase = Name;
             ClsSetting.pDatabaseName = Name;
-            ClsSetting.pKodeObat = ClsSetting.pKodeSupplier = ClsSetting.pKodePelanggan = ClsSetting.pAlamatAntar = null;
+            ClsSetting.pKodeBarang = ClsSetting.pKodeSupplier = ClsSetting.pKodePelanggan = ClsSetting.pAlamatAntar = null;
             Server server = new Server(ClsSetting.sServer);
             if (!created)
             {
