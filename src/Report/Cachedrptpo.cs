@@ -58,8 +58,7 @@ namespace Retail_Bangunan.Report {
 
         public virtual string GetCustomizedCacheKey(RequestContext request) {
             // A null key leaves the cache to use its default key for this report.
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

@@ -78,8 +78,7 @@ namespace Retail_Bangunan.Report
         /// </summary>
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string str = null;
-            return str;
+            return null;
         }
     }
 }

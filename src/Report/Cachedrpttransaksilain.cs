@@ -36,8 +36,7 @@ namespace Retail_Bangunan.Report
         /// </summary>
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string str = null;
-            return str;
+            return null;
         }
 
         /// <summary>
